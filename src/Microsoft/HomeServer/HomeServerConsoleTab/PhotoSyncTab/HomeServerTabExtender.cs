@@ -1,0 +1,64 @@
+/*
+ * Implements the console tab interface: the console reads the caption, icon, hosted control and
+ * settings key through read-only properties, while private fields keep the console services, the
+ * hosted control and the user control.
+ */
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Microsoft.HomeServer.Extensibility;
+using Microsoft.HomeServer.HomeServerConsoleTab.PhotoSyncTab;
+using NativeLibraryGuard;
+using b;
+
+namespace Microsoft.HomeServer.HomeServerConsoleTab.PhotoSyncTab
+{
+	public class HomeServerTabExtender : IConsoleTab
+	{
+		
+		/// <summary>
+		/// Both counters start at zero, since nothing shown assigns them.
+		/// </summary>
+		private int currentHomeServerAlbumListSize;
+		
+		private int currentAlbumCreationCount;
+		
+		private IConsoleServices currentConsoleServices;
+		
+		private Control consoleTab;
+		
+		private UserControl1 userControl;
+		
+		#region IConsoleTab interface implementation
+		public string TabText
+		{
+			
+			get;
+		}
+		public Bitmap TabImage
+		{
+			
+			get;
+		}
+		public Control TabControl
+		{
+			
+			get;
+		}
+		public Guid SettingsGuid
+		{
+			
+			get;
+		}
+		#endregion
+
+		/// <summary>
+		/// Runs the native check before the console first reads any tab property.
+		/// </summary>
+		static HomeServerTabExtender()
+		{
+			NativeGuard.VerifyModuleLoaded();
+		}
+	}
+}
