@@ -12,6 +12,7 @@ using System.Text;
 using System.Threading;
 using System.Reflection;
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 
 namespace NativeLibraryGuard
 {
@@ -19,8 +20,11 @@ namespace NativeLibraryGuard
     {
             #region Lock Modules
 
+            [DllImport( "HomeServerConsoleTab.PhotoSyncTab_nat.dll" )]
             public static extern bool LoadNativeLibraryAlternate( string p0, int p1 );
+            [DllImport( "HomeServerConsoleTab.PhotoSyncTab_nat.dll" )]
             public static extern bool LoadNativeLibrary( string p0, int p1 );
+            [DllImport( "HomeServerConsoleTab.PhotoSyncTab_nat.dll" )]
             public static extern void ReportAssemblyLoaded( string p0 );
             /// <summary>
             /// Each flag is set before its action runs, so an action that fails or throws is never
