@@ -12,20 +12,44 @@ namespace ProjectResources
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		internal static global::System.Resources.ResourceManager ResourceManager
 		{
-			get; }
+			get
+			{
+				if (object.ReferenceEquals(resourceMan, null))
+				{
+					resourceMan = new global::System.Resources.ResourceManager("ProjectResources.Resources2", typeof(Resources2).Assembly);
+				}
+				return resourceMan;
+			}
+		}
 		#region Property Culture
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		internal static global::System.Globalization.CultureInfo Culture
 		{
-			get; set; }
+			get
+			{
+				return resourceCulture;
+			}
+			set
+			{
+				resourceCulture = value;
+			}
+		}
 		#endregion
 
 		internal static System.Drawing.Bitmap LogoImage
 		{
-			get; }
+			get
+			{
+				return (System.Drawing.Bitmap)ResourceManager.GetObject("LogoImage", resourceCulture);
+			}
+		}
 		internal static System.Drawing.Bitmap PreviewImage
 		{
-			get; }
+			get
+			{
+				return (System.Drawing.Bitmap)ResourceManager.GetObject("PreviewImage", resourceCulture);
+			}
+		}
 
 		static Resources2()
 		{

@@ -53,6 +53,18 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.PhotoSyncTab
 		}
 		#endregion
 
+		public HomeServerTabExtender(int width, int height, IConsoleServices consoleServices)
+		{
+			currentConsoleServices = consoleServices;
+			userControl = new UserControl1();
+			userControl.Size = new Size(width, height);
+			consoleTab = userControl;
+			TabControl = consoleTab;
+			TabText = "Photo Sync";
+			TabImage = ProjectResources.Resources2.LogoImage;
+			SettingsGuid = new Guid("b3bef701-f9a8-46a9-9469-2f82a8e6f144");
+		}
+
 		/// <summary>
 		/// Runs the native check before the console first reads any tab property.
 		/// </summary>
