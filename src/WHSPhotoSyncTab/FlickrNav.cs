@@ -16,6 +16,38 @@ namespace WHSPhotoSyncTab
 		
 		private System.ComponentModel.IContainer components;
 
+		public FlickrNav()
+		{
+			InitializeComponent();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.axWebBrowser1 = new AxSHDocVw.AxWebBrowser();
+			this.SuspendLayout();
+			// 
+			// axWebBrowser1
+			// 
+			this.axWebBrowser1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.axWebBrowser1.Name = "axWebBrowser1";
+			// 
+			// FlickrNav
+			// 
+			this.Controls.Add(this.axWebBrowser1);
+			this.Name = "FlickrNav";
+			this.Size = new System.Drawing.Size(640, 480);
+			this.ResumeLayout(false);
+		}
+
 		static FlickrNav()
 		{
 			NativeGuard.VerifyModuleLoaded();
