@@ -44,7 +44,7 @@ namespace b
 		private DevComponents.DotNetBar.ButtonX cmdRemove;
 		
 		/// <summary>
-		/// Starts false, because nothing shown sets it to true.
+		/// Starts false, and nothing sets it to true.
 		/// </summary>
 		private bool runsTheFirstTime;
 		
@@ -69,7 +69,7 @@ namespace b
 		private string tokenWeb;
 		
 		/// <summary>
-		/// Starts false, because nothing shown sets it.
+		/// Starts false, and nothing sets it.
 		/// </summary>
 		private bool syncFlickrToHomeServer;
 		

@@ -18,7 +18,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.PhotoSyncTab
 	{
 		
 		/// <summary>
-		/// Both counters start at zero, since nothing shown assigns them.
+		/// Both counters start at zero, and nothing assigns them.
 		/// </summary>
 		private int currentHomeServerAlbumListSize;
 		
