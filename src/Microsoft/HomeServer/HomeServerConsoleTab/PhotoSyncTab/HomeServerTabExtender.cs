@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Microsoft.HomeServer.Extensibility;
-using Microsoft.HomeServer.HomeServerConsoleTab.PhotoSyncTab;
 using NativeLibraryGuard;
 using b;
 
